@@ -105,27 +105,17 @@ public class DataEntryEhEditTests
         Assert.Equal("2025-12-31|7|Meena|Shop|Owner|Lake View|9123456780|NULL|Gita|Yes", Row(id));
     }
 
-    [Fact]
-    public async Task A_count_that_is_not_a_whole_number_saves_nothing()
+    [Theory]
+    [InlineData("txtNoExistPers", "abc", "*Not a valid number.")]
+    [InlineData("txtDateof", "2024-03-06", "Please enter the date as dd/mm/yyyy.")]
+    public async Task A_refused_value_saves_nothing(string field, string value, string message)
     {
         long id = Seed();
         var form = Form(await Get(id));
         form["txtWard"] = "7";
-        form["txtNoExistPers"] = "abc";
+        form[field] = value;
         form["btnSave"] = "Save";
-        Assert.Contains("*Not a valid number.", await Post(id, form));
-        Assert.Equal(Seeded, Row(id));
-    }
-
-    [Fact]
-    public async Task A_date_in_another_shape_saves_nothing()
-    {
-        long id = Seed();
-        var form = Form(await Get(id));
-        form["txtDateof"] = "2024-03-06";
-        form["txtWard"] = "7";
-        form["btnSave"] = "Save";
-        Assert.Contains("Please enter the date as dd/mm/yyyy.", await Post(id, form));
+        Assert.Contains(message, await Post(id, form));
         Assert.Equal(Seeded, Row(id));
     }
 
