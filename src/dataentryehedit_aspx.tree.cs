@@ -10,7 +10,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         public dataentryehedit_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/dataentryehedit.aspx";
+            this.AppRelativeVirtualPath = "~/dataentryehedit.aspx";
         }
         
         /// <summary>
